@@ -1,0 +1,14 @@
+using System;
+
+namespace AspNet4Prac
+{
+    public partial class AutoStart : System.Web.UI.Page
+    {
+        /// <summary>
+        /// Empty handler; this page adds no code-behind logic.
+        /// </summary>
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}

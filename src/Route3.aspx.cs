@@ -1,0 +1,24 @@
+using System;
+using System.Web;
+
+namespace AspNet4Prac
+{
+    public partial class Route3 : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            // Null when the route has no "type" value; encoded before display.
+            var type = Page.RouteData.Values["type"] as string;
+            labelType.Text = HttpUtility.HtmlEncode(type);
+        }
+
+        protected void btnSubmit_Click(object sender, EventArgs e)
+        {
+            // The property name must match the "type" parameter of the route.
+            var onboarding = new { type = txtRoute.Text };
+            // Builds the URL from the route named "list-ob".
+            var url = Page.GetRouteUrl("list-ob", onboarding);
+            Response.Redirect(url);
+        }
+    }
+}
