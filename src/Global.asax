@@ -1,0 +1,1 @@
+<%@ Application Inherits="AspNet4Prac.Global" Language="C#" %>
