@@ -7,7 +7,7 @@ namespace AspNet4Prac
         protected void Page_Load(object sender, EventArgs e)
         {
            // Sends a 301 status, so clients may cache the new location.
-           Response.RedirectPermanent( "Newpage.aspx");
+           Response.RedirectPermanent( "NewPage.aspx");
         }
     }
 }
