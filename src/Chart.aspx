@@ -10,6 +10,6 @@
             <asp:ChartArea Name="ChartArea1" />
         </ChartAreas>
     </asp:Chart>
-    <asp:SqlDataSource ID="sqlDs" runat="server" ConnectionString="<%$ ConnectionStrings:AspNetDb %>" ProviderName="Mono.Data.Sqlite" SelectCommand="SELECT Name, Speed FROM Jets ORDER BY Id" />
-    <asp:SqlDataSource ID="sqlIteStatsds" runat="server" ConnectionString="<%$ ConnectionStrings:AspNetDb %>" ProviderName="Mono.Data.Sqlite" SelectCommand="SELECT COUNT(*) FROM Jets" />
+    <asp:SqlDataSource ID="sqlDs" runat="server" ConnectionString="<%$ ConnectionStrings:AspNetDb %>" ProviderName="<%$ ConnectionStrings:AspNetDb.ProviderName %>" SelectCommand="SELECT Name, Speed FROM Jets ORDER BY Id" />
+    <asp:SqlDataSource ID="sqlIteStatsds" runat="server" ConnectionString="<%$ ConnectionStrings:AspNetDb %>" ProviderName="<%$ ConnectionStrings:AspNetDb.ProviderName %>" SelectCommand="SELECT COUNT(*) FROM Jets" />
 </asp:Content>

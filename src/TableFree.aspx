@@ -6,5 +6,5 @@
             <p><%# Eval("Name") %>: <%# Eval("Speed") %> km/h</p>
         </ItemTemplate>
     </asp:FormView>
-    <asp:SqlDataSource ID="SqlDataSource1" runat="server" ConnectionString="<%$ ConnectionStrings:AspNetDb %>" ProviderName="Mono.Data.Sqlite" SelectCommand="SELECT Name, Speed FROM Jets ORDER BY Id" />
+    <asp:SqlDataSource ID="SqlDataSource1" runat="server" ConnectionString="<%$ ConnectionStrings:AspNetDb %>" ProviderName="<%$ ConnectionStrings:AspNetDb.ProviderName %>" SelectCommand="SELECT Name, Speed FROM Jets ORDER BY Id" />
 </asp:Content>
