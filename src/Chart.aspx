@@ -2,7 +2,7 @@
 <%@ Register TagPrefix="asp" Namespace="System.Web.UI.DataVisualization.Charting" Assembly="System.Web.DataVisualization" %>
 <asp:Content ContentPlaceHolderID="MainContent" runat="server">
     <h2>Chart</h2>
-    <asp:Chart ID="Chart11" runat="server" DataSourceID="sqlDs">
+    <asp:Chart ID="Chart1" runat="server" DataSourceID="sqlDs">
         <Series>
             <asp:Series Name="Speed" XValueMember="Name" YValueMembers="Speed" />
         </Series>

@@ -2,7 +2,7 @@ namespace AspNet4Prac
 {
     public partial class Chart
     {
-        protected global::System.Web.UI.DataVisualization.Charting.Chart Chart11;
+        protected global::System.Web.UI.DataVisualization.Charting.Chart Chart1;
 
         protected global::System.Web.UI.WebControls.SqlDataSource sqlIteStatsds;
 

@@ -10,8 +10,8 @@ namespace AspNet4Prac
             // state is enabled.
             if (!IsPostBack)
             {
-                txtViewStateDisabled.Text = "Disabled";
-                txtViewStateEnabled.Text = "Enabled";
+                lblViewStateDisabled.Text = "Disabled";
+                lblViewStateEnabled.Text = "Enabled";
             }
         }
     }
