@@ -15,7 +15,7 @@ namespace AspNet4Prac
         protected void btnSafecode_Click(object sender, EventArgs e)
         {
             // Encoding makes the label show the tags as text instead of running them.
-            codeSnippet.Text = System.Web.HttpUtility.HtmlEncode(Script);
+            codeSnippet.Text = HttpUtility.HtmlEncode(Script);
         }
         protected void btnUnSafeCode_Click(object sender, EventArgs e)
         {

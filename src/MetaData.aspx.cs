@@ -10,8 +10,8 @@ namespace AspNet4Prac
         protected void Page_Load(object sender, EventArgs e)
         {
             // Rendered as the description meta tag in the page head.
-            this.Page.MetaDescription = "Meta Description Added from Code Behind";
-            this.Page.MetaKeywords = "Keywords,Cynevel,Asp.net4.0,SEO";
+            MetaDescription = "Meta Description Added from Code Behind";
+            MetaKeywords = "Keywords,Cynevel,Asp.net4.0,SEO";
         }
     }
-    }
+}

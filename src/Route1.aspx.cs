@@ -9,8 +9,7 @@ namespace AspNet4Prac
         {
             // The "as" cast yields null when the segment is absent, and HtmlEncode then returns
             // null.
-            string type = Page.RouteData.Values["type"] as string;
-            labelType.Text = HttpUtility.HtmlEncode(type);
+            labelType.Text = HttpUtility.HtmlEncode(Page.RouteData.Values["type"] as string);
         }
     }
 }

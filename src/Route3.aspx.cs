@@ -15,10 +15,7 @@ namespace AspNet4Prac
         protected void btnSubmit_Click(object sender, EventArgs e)
         {
             // The property name must match the "type" parameter of the route.
-            var onboarding = new { type = txtRoute.Text };
-            // Builds the URL from the route named "list-ob".
-            var url = Page.GetRouteUrl("list-ob", onboarding);
-            Response.Redirect(url);
+            Response.Redirect(Page.GetRouteUrl("list-ob", new { type = txtRoute.Text }));
         }
     }
 }
