@@ -24,7 +24,7 @@ namespace AspNet4Prac
         {
             txtControl.Text = "Control Is Disabled";
             // A disabled text box posts no value back to the server.
-            txtControl.Enabled = false; 
+            txtControl.Enabled = false;
         }
     }
 }

@@ -10,4 +10,5 @@ namespace AspNet4Prac
         protected void Page_Load(object sender, EventArgs e)
         {
         }
-    }}
+    }
+}

@@ -6,8 +6,8 @@ namespace AspNet4Prac
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-           // Sends a 301 status, so clients may cache the new location.
-           Response.RedirectPermanent( "NewPage.aspx");
+            // Sends a 301 status, so clients may cache the new location.
+            Response.RedirectPermanent("NewPage.aspx");
         }
     }
 }
